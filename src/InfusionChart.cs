@@ -1,0 +1,9 @@
+namespace GenerateChart
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    class InfusionChart
+    {
+    }
+}

@@ -1,0 +1,46 @@
+using Infragistics.Controls.Charts;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace GenerateChart
+{
+    /// <summary>
+    /// Interaction logic for MainWindow.xaml
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+        /// <summary>
+        /// The presenter is created before the charts so it is the DataContext from the start.
+        /// </summary>
+        public MainWindow()
+        {
+            InitializeComponent();
+
+            var presenter = new Presenter();
+            this.DataContext = presenter;
+
+            NewChart();
+            
+        }
+
+        public void NewChart()
+        {
+                        
+            // Three charts from Chart1 go into the custom panel, each getting a quarter of the
+            // height alongside the chart declared in XAML, and they share one sync channel for
+            // horizontal zoom and pan.
+            for (int i=0;i< 3;i++) {
+
+                var cc = Chart1.GetChart();
+                stack.Children.Add(cc);
+            }
+        }
+
+
+
+        public void WindowLoaded(object obj, RoutedEventArgs e)
+        {
+         
+        }
+    }
+}
