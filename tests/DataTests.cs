@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
-using GenerateChart;
 using Xunit;
 
 namespace GenerateChart.Tests
