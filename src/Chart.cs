@@ -60,7 +60,7 @@ namespace GenerateChart
 
             dtAxis.ItemsSource = dataCollection;
             dtAxis.DateTimeMemberPath = "Label";
-            dtAxis.Label = "{Label: dd-MMM-yy HH:ss}";
+            dtAxis.Label = "{Label: dd-MMM-yy HH:mm}";
           
 
             simpleChart.Axes.Add(dtAxis);

@@ -66,7 +66,7 @@ namespace GenerateChart
             // The axis reads each item's Label property as its date, so it must name a DateTime
             // member of SimpleDataPoint.
             dtAxis.DateTimeMemberPath = "Label";
-            dtAxis.Label = "{Label: dd-MMM-yy HH:ss}";
+            dtAxis.Label = "{Label: dd-MMM-yy HH:mm}";
             
 
             simpleChart.Axes.Add(dtAxis);
