@@ -1,4 +1,3 @@
-using Infragistics.Controls.Charts;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -1,6 +1,4 @@
-using Infragistics.Controls.Charts;
 using System.Windows;
-using System.Windows.Controls;
 
 namespace GenerateChart
 {

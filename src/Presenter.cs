@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Windows.Threading;
 
 namespace GenerateChart
 {
