@@ -66,13 +66,13 @@ namespace GenerateChart
             simpleChart.Axes.Add(dtAxis);
             simpleChart.Axes.Add(nyAxis);
 
-            // Item 3 is the first real reading after the leading padding point (index 0), so this
-            // is ten minutes after 2019-07-26 10:16.
-            var tmp = dataCollection[3].Label.AddMinutes(10);
+            // Item 3 is the reading at 2019-07-26 14:45 (index 0 is the leading padding point), so
+            // this is ten minutes after it.
+            var gapLabel = dataCollection[3].Label.AddMinutes(10);
 
             // A NaN point between two readings breaks the line into two parts. Because the
             // collection is static, each call inserts another such point.
-            dataCollection.Insert(4, new SimpleDataPoint { Value = double.NaN, Label = tmp, ToolTip = "" } );
+            dataCollection.Insert(4, new SimpleDataPoint { Value = double.NaN, Label = gapLabel, ToolTip = "" } );
 
 
             var s1 = new LineSeries();
@@ -99,10 +99,10 @@ namespace GenerateChart
             var tooltipStackPanel = new StackPanel();
             var headerStackPanel = new StackPanel() { Orientation = Orientation.Horizontal };
 
-            var tbFruitName = new TextBlock();
-            tbFruitName.SetBinding(TextBlock.TextProperty,
+            var tooltipTextBlock = new TextBlock();
+            tooltipTextBlock.SetBinding(TextBlock.TextProperty,
                  new System.Windows.Data.Binding("Item.ToolTip"));
-            headerStackPanel.Children.Add(tbFruitName);
+            headerStackPanel.Children.Add(tooltipTextBlock);
 
             tooltipStackPanel.Children.Add(headerStackPanel);
             templateElement.Content = tooltipStackPanel;

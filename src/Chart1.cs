@@ -87,13 +87,13 @@ namespace GenerateChart
             simpleChart.Series.Add(s1);
 
 
-            var sg3 = new SyncSettings();
+            var syncSettings = new SyncSettings();
             // Charts on the same channel name zoom and pan together; only the horizontal direction
             // is linked, so each keeps its own vertical view.
-            sg3.SyncChannel = "syncGroup1";
-            sg3.SynchronizeHorizontally = true;
+            syncSettings.SyncChannel = "syncGroup1";
+            syncSettings.SynchronizeHorizontally = true;
 
-            SyncManager.SetSyncSettings(simpleChart, sg3);
+            SyncManager.SetSyncSettings(simpleChart, syncSettings);
 
             return simpleChart;
         }
@@ -103,11 +103,11 @@ namespace GenerateChart
             var tooltipStackPanel = new StackPanel();
             var headerStackPanel = new StackPanel() { Orientation = Orientation.Horizontal };
 
-            var tbFruitName = new TextBlock();
+            var tooltipTextBlock = new TextBlock();
             // Binds to Item.Label, so the tooltip shows the hovered point's date.
-            tbFruitName.SetBinding(TextBlock.TextProperty,
+            tooltipTextBlock.SetBinding(TextBlock.TextProperty,
                    new System.Windows.Data.Binding("Item.Label"));
-            headerStackPanel.Children.Add(tbFruitName);
+            headerStackPanel.Children.Add(tooltipTextBlock);
 
             tooltipStackPanel.Children.Add(headerStackPanel);
             templateElement.Content = tooltipStackPanel;
