@@ -14,8 +14,7 @@ namespace GenerateChart
         {
             InitializeComponent();
 
-            var presenter = new Presenter();
-            this.DataContext = presenter;
+            this.DataContext = new Presenter();
 
             NewChart();
             
@@ -29,8 +28,7 @@ namespace GenerateChart
             // horizontal zoom and pan.
             for (int i=0;i< 3;i++) {
 
-                var cc = Chart1.GetChart();
-                stack.Children.Add(cc);
+                stack.Children.Add(Chart1.GetChart());
             }
         }
 
